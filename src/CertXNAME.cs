@@ -2,7 +2,7 @@ using System.Text;
 
 namespace BelriRix {
     
-    class CertXNAME {
+    public class CertXNAME {
         public string cn;
         public string o;
         public string ou;
